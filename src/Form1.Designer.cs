@@ -21,6 +21,10 @@ namespace RenameContacts
             {
                 components.Dispose();
             }
+            if (disposing && (Session != null))
+            {
+                Session.Dispose();
+            }
             base.Dispose(disposing);
         }
 

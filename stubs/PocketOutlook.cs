@@ -1,16 +1,23 @@
 // Stand-in for Microsoft.WindowsMobile.PocketOutlook, the Windows Mobile API over the phone's
 // Pocket Outlook contact store. On the phone that store is the device's own database; here it is
 // contacts.txt in the working directory, one contact's FileAs a line. A missing file is an empty store.
+using System;
 using System.Collections.Generic;
 using System.IO;
 
 namespace Microsoft.WindowsMobile.PocketOutlook
 {
-    public class OutlookSession
+    public class OutlookSession : IDisposable
     {
         private const string StorePath = "contacts.txt";
 
         public ContactFolder Contacts { get; } = new ContactFolder(StorePath);
+
+        // On the phone this closes the session's handles on the store; the file here is opened only
+        // while it is read or written, so there is nothing left to close.
+        public void Dispose()
+        {
+        }
     }
 
     public class ContactFolder
